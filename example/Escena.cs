@@ -25,3 +25,5 @@ while ((linea = Console.ReadLine()) != null)
     foreach (GameObject objeto in escena) objeto.SendMessage("Update");
     Console.WriteLine(texto.text);
 }
+// Quitting destroys the scene's objects.
+foreach (GameObject objeto in escena) objeto.SendMessage("OnDestroy");

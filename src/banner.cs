@@ -30,4 +30,10 @@ public class banner : MonoBehaviour
         // Load the banner with the request
         this.bannerView.LoadAd(request);
     }
+
+    // The native banner outlives the scene unless it is destroyed with this script.
+    private void OnDestroy()
+    {
+        this.bannerView.Destroy();
+    }
 }

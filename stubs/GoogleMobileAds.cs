@@ -37,5 +37,6 @@ namespace GoogleMobileAds.Api
         }
         public void LoadAd(AdRequest request) =>
             Console.WriteLine($"Banner {adSize.Width}x{adSize.Height} loaded at {position} for {adUnitId}");
+        public void Destroy() => Console.WriteLine("Banner destroyed for " + adUnitId);
     }
 }

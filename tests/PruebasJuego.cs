@@ -8,12 +8,13 @@ using Xunit;
 // One class: the engine's stand-in holds static state.
 public class PruebasJuego
 {
-    static void iniciar<T>() where T : MonoBehaviour, new()
+    static GameObject iniciar<T>() where T : MonoBehaviour, new()
     {
         GameObject objeto = new GameObject();
         objeto.AddComponent<T>();
         objeto.SendMessage("Awake");
         objeto.SendMessage("Start");
+        return objeto;
     }
 
     [Fact]
@@ -71,9 +72,11 @@ public class PruebasJuego
         StringWriter salida = new StringWriter();
         TextWriter consola = Console.Out;
         Console.SetOut(salida);
-        iniciar<banner>();
+        GameObject objeto = iniciar<banner>();
+        objeto.SendMessage("OnDestroy"); // the scene is left
         Console.SetOut(consola);
         Assert.Equal("Mobile Ads initialized for ca-app-pub-0000000000000000~0000000000\n"
-            + "Banner 320x50 loaded at Top for ca-app-pub-0000000000000000/0000000000\n", salida.ToString());
+            + "Banner 320x50 loaded at Top for ca-app-pub-0000000000000000/0000000000\n"
+            + "Banner destroyed for ca-app-pub-0000000000000000/0000000000\n", salida.ToString());
     }
 }
